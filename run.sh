@@ -6,7 +6,7 @@ rm -f src/App_Data/app.db
 sqlite3 src/App_Data/app.db < app.sql && mcs -t:library -out:src/bin/App.dll -r:System.Web,System.Data src/*.cs stubs/*.cs || exit 1
 fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9000 & trap "kill $!" EXIT
 [ "$1" = test ] || { nginx -p . -c nginx.conf -g "daemon off;"; exit; }
-nginx -p . -c nginx.conf; t=$(mktemp -d); trap "kill $!; nginx -p $PWD -c nginx.conf -s stop; rm -r $t" EXIT; cd $t
+nginx -p . -c nginx.conf; t=$(mktemp -d); trap "kill $!; nginx -p $PWD -c nginx.conf -s stop 2>/dev/null; rm -r $t" EXIT; cd $t
 u=http://localhost:8080/Default.aspx p=0 n=0
 for i in {1..60}; do curl -sf $u -o 0 && break; sleep 1; done
 v(){ grep -o "$1\" value=\"[^\"]*" $2 | cut -d'"' -f3; }
