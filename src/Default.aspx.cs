@@ -17,9 +17,6 @@ public partial class Default : System.Web.UI.Page
         //Determine if the e.Item is a GridEditFormInsertItem object
         if (e.Item is Telerik.Web.UI.GridEditFormInsertItem)
         {
-            //Create an object representing the insert form.
-            Telerik.Web.UI.GridEditFormInsertItem insertForm = e.Item as Telerik.Web.UI.GridEditFormInsertItem;
-
             //Get the parent id via the grid item data keys.
             string parentId = ((Telerik.Web.UI.GridNestedViewItem)e.Item.OwnerTableView.NamingContainer).ParentItem.GetDataKeyValue("CustomerID").ToString();
 
